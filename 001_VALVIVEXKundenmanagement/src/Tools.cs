@@ -36,5 +36,13 @@ namespace Tools {
             return sb.ToString();
         }
         #endregion
+
+
+        #region str2bool
+        public static bool str2bool(string input) {
+            bool result;
+            return input == "1" || (bool.TryParse(input, out result) && result);
+        }
+        #endregion
     }
 }

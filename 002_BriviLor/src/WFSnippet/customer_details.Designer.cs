@@ -64,6 +64,7 @@ namespace WFSnippet
             this.markierenAlsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.defektToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.geschichteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ausLagerHinzufügenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.passwortToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.neuesPasswortToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.passwortToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -155,6 +156,14 @@ namespace WFSnippet
             this.ct_smckt = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.t_ip = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.t_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.panel_stammdaten = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.panel_cocobox = new System.Windows.Forms.Panel();
+            this.label2 = new System.Windows.Forms.Label();
+            this.panel_leser = new System.Windows.Forms.Panel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.pan_ovpn = new System.Windows.Forms.Panel();
+            this.label35 = new System.Windows.Forms.Label();
             this.tabControl1.SuspendLayout();
             this.tp_stammdaten.SuspendLayout();
             this.contextMenuStrip2.SuspendLayout();
@@ -166,6 +175,10 @@ namespace WFSnippet
             this.groupBox4.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_terminal)).BeginInit();
+            this.panel_stammdaten.SuspendLayout();
+            this.panel_cocobox.SuspendLayout();
+            this.panel_leser.SuspendLayout();
+            this.pan_ovpn.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl1
@@ -182,8 +195,6 @@ namespace WFSnippet
             // 
             // tp_stammdaten
             // 
-            this.tp_stammdaten.Controls.Add(this.groupBox4);
-            this.tp_stammdaten.Controls.Add(this.groupBox3);
             this.tp_stammdaten.Controls.Add(this.tb_routerpw);
             this.tp_stammdaten.Controls.Add(this.tb_gateway);
             this.tp_stammdaten.Controls.Add(this.label32);
@@ -558,6 +569,7 @@ namespace WFSnippet
             // 
             // tp_cocobox
             // 
+            this.tp_cocobox.Controls.Add(this.groupBox3);
             this.tp_cocobox.Location = new System.Drawing.Point(4, 22);
             this.tp_cocobox.Name = "tp_cocobox";
             this.tp_cocobox.Padding = new System.Windows.Forms.Padding(3);
@@ -573,7 +585,8 @@ namespace WFSnippet
             this.geschichteToolStripMenuItem,
             this.löschenToolStripMenuItem1,
             this.tauschenToolStripMenuItem,
-            this.settingToolStripMenuItem});
+            this.settingToolStripMenuItem,
+            this.ausLagerHinzufügenToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(145, 114);
             this.contextMenuStrip1.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.ContextMenuStrip1_Closed);
@@ -710,8 +723,16 @@ namespace WFSnippet
             this.ändernToolStripMenuItem.Size = new System.Drawing.Size(136, 22);
             this.ändernToolStripMenuItem.Text = "Ändern";
             // 
+            // ausLagerHinzufügenToolStripMenuItem
+            // 
+            this.ausLagerHinzufügenToolStripMenuItem.Name = "ausLagerHinzufügenToolStripMenuItem";
+            this.ausLagerHinzufügenToolStripMenuItem.Size = new System.Drawing.Size(144, 22);
+            this.ausLagerHinzufügenToolStripMenuItem.Text = "Aus Lager hinzufügen";
+            this.ausLagerHinzufügenToolStripMenuItem.Click += new System.EventHandler(this.ausLagerHinzufügenToolStripMenuItem_Click);
+            // 
             // tp_terminal
             // 
+            this.tp_terminal.Controls.Add(this.groupBox4);
             this.tp_terminal.Location = new System.Drawing.Point(4, 22);
             this.tp_terminal.Name = "tp_terminal";
             this.tp_terminal.Size = new System.Drawing.Size(1595, 539);
@@ -1411,11 +1432,99 @@ namespace WFSnippet
             this.t_name.Name = "t_name";
             this.t_name.ReadOnly = true;
             // 
+            // panel_stammdaten
+            // 
+            this.panel_stammdaten.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel_stammdaten.Controls.Add(this.label1);
+            this.panel_stammdaten.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.panel_stammdaten.Location = new System.Drawing.Point(700, 605);
+            this.panel_stammdaten.Name = "panel_stammdaten";
+            this.panel_stammdaten.Size = new System.Drawing.Size(110, 40);
+            this.panel_stammdaten.TabIndex = 3;
+            this.panel_stammdaten.Click += new System.EventHandler(this.onSideBarClick);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(10, 13);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(80, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Stammdaten";
+            this.label1.Click += new System.EventHandler(this.onSideBarClick);
+            // 
+            // panel_cocobox
+            // 
+            this.panel_cocobox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel_cocobox.Controls.Add(this.label2);
+            this.panel_cocobox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.panel_cocobox.Location = new System.Drawing.Point(815, 605);
+            this.panel_cocobox.Name = "panel_cocobox";
+            this.panel_cocobox.Size = new System.Drawing.Size(110, 40);
+            this.panel_cocobox.TabIndex = 4;
+            this.panel_cocobox.Click += new System.EventHandler(this.onSideBarClick);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(10, 13);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(80, 13);
+            this.label2.TabIndex = 0;
+            this.label2.Text = "Cocobox";
+            this.label2.Click += new System.EventHandler(this.onSideBarClick);
+            // 
+            // panel_leser
+            // 
+            this.panel_leser.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel_leser.Controls.Add(this.label3);
+            this.panel_leser.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.panel_leser.Location = new System.Drawing.Point(930, 605);
+            this.panel_leser.Name = "panel_leser";
+            this.panel_leser.Size = new System.Drawing.Size(110, 40);
+            this.panel_leser.TabIndex = 5;
+            this.panel_leser.Click += new System.EventHandler(this.onSideBarClick);
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(10, 13);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(80, 13);
+            this.label3.TabIndex = 0;
+            this.label3.Text = "Kartenterminals";
+            this.label3.Click += new System.EventHandler(this.onSideBarClick);
+            // 
+            // pan_ovpn
+            // 
+            this.pan_ovpn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pan_ovpn.Controls.Add(this.label35);
+            this.pan_ovpn.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pan_ovpn.Location = new System.Drawing.Point(1045, 605);
+            this.pan_ovpn.Name = "pan_ovpn";
+            this.pan_ovpn.Size = new System.Drawing.Size(110, 40);
+            this.pan_ovpn.TabIndex = 6;
+            this.pan_ovpn.Click += new System.EventHandler(this.onSideBarClick);
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Location = new System.Drawing.Point(10, 13);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(80, 13);
+            this.label35.TabIndex = 0;
+            this.label35.Text = "OpenVPN";
+            this.label35.Click += new System.EventHandler(this.onSideBarClick);
+            // 
             // customer_details
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1550, 690);
+            this.Controls.Add(this.panel_stammdaten);
+            this.Controls.Add(this.panel_cocobox);
+            this.Controls.Add(this.panel_leser);
+            this.Controls.Add(this.pan_ovpn);
             this.Controls.Add(this.btn_main_save);
             this.Controls.Add(this.tabControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -1437,6 +1546,14 @@ namespace WFSnippet
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_terminal)).EndInit();
+            this.panel_stammdaten.ResumeLayout(false);
+            this.panel_stammdaten.PerformLayout();
+            this.panel_cocobox.ResumeLayout(false);
+            this.panel_cocobox.PerformLayout();
+            this.panel_leser.ResumeLayout(false);
+            this.panel_leser.PerformLayout();
+            this.pan_ovpn.ResumeLayout(false);
+            this.pan_ovpn.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -1581,5 +1698,14 @@ namespace WFSnippet
         private System.Windows.Forms.DataGridViewTextBoxColumn ct_smckt;
         private System.Windows.Forms.DataGridViewTextBoxColumn t_ip;
         private System.Windows.Forms.DataGridViewTextBoxColumn t_name;
+        private System.Windows.Forms.Panel panel_stammdaten;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Panel panel_cocobox;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Panel panel_leser;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Panel pan_ovpn;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.ToolStripMenuItem ausLagerHinzufügenToolStripMenuItem;
     }
 }

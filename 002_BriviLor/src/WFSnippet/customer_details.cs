@@ -260,6 +260,14 @@ namespace WFSnippet
 
             try
             {
+                List<Dictionary<string, string>> ovpn;
+                ovpn = parent.DB.select("SELECT * FROM tbl_ovpn WHERE cid=" + c["id"] + ";");
+                if (ovpn.Count > 0)
+                {
+                    tb_ovpn_conf.Text = ovpn[0]["config"];
+                    tb_ovpn_cert.Text = ovpn[0]["ca"];
+                    tb_ovpn_key.Text = ovpn[0]["key"];
+                }
             }
             catch (Exception e) { MessageBox.Show(e.Message); }
         }
@@ -331,7 +339,7 @@ namespace WFSnippet
             tb_passwort1.Text = dgvc[6].Value.ToString();
             tb_passwort2.Text = dgvc[7].Value.ToString();
             tb_wiederherstellungspasswort.Text = dgvc[8].Value.ToString();
-            cb_ausgemustert.Checked = tools.str2bool(dgvc[10].Value.ToString());
+            cb_ausgemustert.Checked = Tools.Tools.str2bool(dgvc[10].Value.ToString());
             tb_url.Text = dgvc[11].Value.ToString();
             tb_softwareversion.Text = dgvc[12].Value.ToString();
 

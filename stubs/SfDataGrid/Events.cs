@@ -1,0 +1,27 @@
+// Stand-in for Syncfusion's SfDataGrid: the events of Syncfusion.WinForms.DataGrid.Events that Form1 handles.
+using System;
+using System.Collections.Generic;
+
+namespace Syncfusion.WinForms.DataGrid.Events
+{
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+
+    public delegate void CellClickEventHandler(object sender, CellClickEventArgs e);
+
+    public class SelectionChangedEventArgs : EventArgs
+    {
+        public SelectionChangedEventArgs(IList<object> addedItems, object originalSender)
+        {
+            AddedItems = addedItems;
+            OriginalSender = originalSender;
+        }
+
+        public IList<object> AddedItems { get; }
+
+        public object OriginalSender { get; }
+    }
+
+    public class CellClickEventArgs : EventArgs
+    {
+    }
+}
