@@ -44,8 +44,8 @@ namespace Syncfusion.WinForms.DataGrid
 
     public class SfDataGrid : Control, ISupportInitialize
     {
-        // Mono's DataGridView makes its first cell current when it binds (handle made, binding context changed):
-        // no row is selected until one is chosen
+        // Mono's DataGridView makes its first cell current when it binds (handle made, binding context changed)
+        // or gets rows: no row is selected until one is chosen
         private class GridView : DataGridView
         {
             internal bool loading;
@@ -60,10 +60,10 @@ namespace Syncfusion.WinForms.DataGrid
                 Unselected(() => base.OnBindingContextChanged(e));
             }
 
-            private void Unselected(Action bind)
+            internal void Unselected(Action change)
             {
                 loading = true;
-                bind();
+                change();
                 CurrentCell = null;
                 ClearSelection();
                 loading = false;
@@ -113,7 +113,7 @@ namespace Syncfusion.WinForms.DataGrid
             set
             {
                 dataSource = value;
-                Populate();
+                view.Unselected(Populate);
             }
         }
 
@@ -152,7 +152,6 @@ namespace Syncfusion.WinForms.DataGrid
         // one row per item, one column per public simple property of the item type
         private void Populate()
         {
-            view.loading = true;
             ClearDetails();
             view.Rows.Clear();
             view.Columns.Clear();
@@ -174,9 +173,6 @@ namespace Syncfusion.WinForms.DataGrid
                     foreach (object item in items)
                         view.Rows[view.Rows.Add(properties.Select(p => p.GetValue(item)).ToArray())].Tag = item;
             }
-            view.CurrentCell = null;
-            view.ClearSelection();
-            view.loading = false;
         }
 
         private void ClearDetails()
