@@ -156,14 +156,16 @@ namespace WFSnippet.Tests
             using (var form = new Form1())
             using (var details = Open(form))
             {
-                // each click changes the page
+                // each click changes the page, made while a field of the shown page has the focus
+                var tabControl = Get<TabControl>(details, "tabControl1");
                 foreach (var entry in new[] { "panel_cocobox:Cocobox", "label3:Kartenterminals", "pan_ovpn:OpenVPN", "label1:Stammdaten",
                     "label2:Cocobox", "panel_leser:Kartenterminals", "label35:OpenVPN", "panel_stammdaten:Stammdaten" })
                 {
                     string[] parts = entry.Split(':');
+                    Assert.True(tabControl.TabPages[0].SelectNextControl(null, true, true, true, false));
                     Click(Get<Control>(details, parts[0]));
                     Assert.Equal(parts[1], Page(details));
-                    TabPage shown = Get<TabControl>(details, "tabControl1").TabPages[0];
+                    TabPage shown = tabControl.TabPages[0];
                     Assert.Equal(parts[1] == "Cocobox", shown.Contains(Get<DataGridView>(details, "dgv_cocobox")));
                     Assert.Equal(parts[1] == "Kartenterminals", shown.Contains(Get<DataGridView>(details, "dgv_terminal")));
                 }

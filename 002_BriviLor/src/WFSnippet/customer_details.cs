@@ -144,6 +144,7 @@ namespace WFSnippet
 
         private void changeTab(page p)
         {
+            tabControl1.Focus();
             switch (p)
             {
                 case page.stammdaten:
