@@ -91,22 +91,19 @@ namespace WFSnippet.Tests
         [Fact]
         public void Saving_an_edited_cocobox_keeps_its_password_date()
         {
-            using (var test = new TestDatabase(Praxis))
+            using (var test = new TestDatabase(Praxis, "INSERT INTO tbl_lager(id, cid, type, seriennummer, defekt) VALUES(5, 1, 'cb', 'CB-ALT', 'true');"))
             using (var form = new Form1())
             using (var details = Open(form))
             {
                 var boxes = Get<DataGridView>(details, "dgv_cocobox");
                 object shown = boxes.Rows[0].Cells[9].Value;
 
+                // a click on the grey stock row leaves the chosen box to be saved
                 ClickCocobox(details, 0);
+                ClickCocobox(details, 1);
                 Get<TextBox>(details, "tb_adresse").Text = "10.0.0.6";
                 Call(details, "btn_save_Click", null, EventArgs.Empty);
-                Assert.Equal("10.0.0.6", test.Value("SELECT adresse FROM tbl_cocobox WHERE id=1;"));
-                Assert.Equal(shown, boxes.Rows[0].Cells[9].Value);
-
-                // now the shown date is what is stored
-                ClickCocobox(details, 0);
-                Call(details, "btn_save_Click", null, EventArgs.Empty);
+                Assert.Equal("10.0.0.6|1700000000", test.Value("SELECT adresse, date_password FROM tbl_cocobox WHERE id=1;"));
                 Assert.Equal(shown, boxes.Rows[0].Cells[9].Value);
             }
         }
@@ -192,9 +189,9 @@ namespace WFSnippet.Tests
         }
 
         [Fact]
-        public void Stock_hands_out_a_serial_number_of_the_asked_type()
+        public void Stock_hands_out_a_working_serial_number_of_the_asked_type()
         {
-            using (new TestDatabase(Praxis, "INSERT INTO tbl_lager(type_id, seriennummer, defekt) VALUES('2','KT-L1','true'), ('1','CB-L1','true');"))
+            using (new TestDatabase(Praxis, "INSERT INTO tbl_lager(type, seriennummer, defekt) VALUES('t','KT-L1','false'), ('cb','CB-D1','true'), ('cb','CB-L1','false');"))
             using (var form = new Form1())
             using (var details = Open(form))
             {

@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Syncfusion.WinForms.DataGrid;
+using Syncfusion.WinForms.DataGrid.Events;
 using Xunit;
 using static WFSnippet.Tests.TestDatabase;
 
@@ -27,6 +29,9 @@ namespace WFSnippet.Tests
                 Assert.Equal("KT-7", kunden[0].Terminals.Single().Seriennummer);
                 Assert.Equal("Vertrag", kunden[0].Dokumente.Single().Dateiname);
                 Assert.Empty(kunden[1].Kocobox);
+
+                var box = ((IEnumerable<Kocobox>)Get<SfDataGrid>(form, "sf_koco").DataSource).Single();
+                Assert.Equal("10.0.0.5|rec|1700000000", box.Addresse + "|" + box.Wiederherstellungspasswort + "|" + box.PasswortDatum);
             }
         }
 
@@ -54,6 +59,10 @@ namespace WFSnippet.Tests
 
                 Nested<Dokument>().SelectedItem = anna.Dokumente[0];
                 Assert.Equal("pdf", Assert.IsType<PDokument>(properties.SelectedObject).Erweiterung);
+
+                // a cleared selection adds no item
+                foreach (var nested in new[] { Get<SfDataGrid>(form, "sf_koco"), Get<SfDataGrid>(form, "sf_docs") })
+                    ((SelectionChangedEventHandler)typeof(SfDataGrid).GetField("SelectionChanged", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nested))(nested, new SelectionChangedEventArgs(new List<object>(), nested));
             }
         }
     }

@@ -14,6 +14,8 @@ namespace WFSnippet.Tests
                 test.DB.insert("tbl_smcb", new Dictionary<string, string> { ["cid"] = "5", ["smcb"] = "zweite" });
                 int id = test.DB.last_inserted_id("tbl_smcb");
                 test.DB.update("tbl_smcb", new Dictionary<string, string> { ["smcb"] = "geändert", ["cid"] = "6" }, new Dictionary<string, string> { ["id"] = id.ToString() });
+                // both conditions hold for no row
+                test.DB.update("tbl_smcb", new Dictionary<string, string> { ["smcb"] = "beide" }, new Dictionary<string, string> { ["cid"] = "4", ["id"] = id.ToString() });
 
                 var names = new List<string>();
                 var rows = test.DB.select("SELECT * FROM tbl_smcb ORDER BY id;", names);

@@ -375,7 +375,7 @@ namespace WFSnippet
             }
 
             //alte passwörter.
-            string passwortalt1 = dgv_cocobox.Rows[dgv_cocobox.CurrentCell.RowIndex].Cells[6].Value.ToString();//nur für die PWD1 relevant
+            string passwortalt1 = secPW.p1;//nur für die PWD1 relevant
             string date = "";
             if (passwortalt1 != tb_passwort1.Text)
             {
@@ -383,7 +383,7 @@ namespace WFSnippet
             }
             else
             {
-                date = dgv_cocobox.Rows[dgv_cocobox.CurrentCell.RowIndex].Cells[9].Value.ToString();
+                date = parent.DB.select("SELECT date_password FROM tbl_cocobox WHERE id=" + last_cb_id + ";")[0]["date_password"];
             }
 
 
@@ -399,7 +399,7 @@ namespace WFSnippet
                 "',url='"+sqlEscape(tb_url.Text)+
                 "',software_ver='"+sqlEscape(tb_softwareversion.Text)+
                 "',ausgemustert='"+cb_ausgemustert.Checked.ToString()+
-                "' WHERE id =" + dgv_cocobox.Rows[dgv_cocobox.CurrentCell.RowIndex].Cells[0].Value.ToString()+";";
+                "' WHERE id =" + last_cb_id+";";
 
             parent.DB.ExecuteNonQuery(query);
             btn_abort_Click(null,null);
@@ -627,6 +627,8 @@ namespace WFSnippet
                 return;
 
             string sn = getSeriennummerFromLager(type_id);
+            if (sn == "")
+                return;
 
 
             Dictionary<string, string> args = new Dictionary<string, string>();
@@ -672,12 +674,13 @@ namespace WFSnippet
                     break;
                 default: break;
             }
+            parent.DB.ExecuteNonQuery("DELETE FROM tbl_lager WHERE seriennummer='" + sqlEscape(sn) + "' AND defekt='false';");
         }
 
         private string getSeriennummerFromLager(int type_id)
         {
             //type_id 1 - cocobox | 2 - terminal
-            List<Dictionary<string, string>> sns = parent.DB.select("SELECT seriennummer FROM tbl_lager WHERE type_id='"+type_id.ToString()+"' AND defekt<>'false';");
+            List<Dictionary<string, string>> sns = parent.DB.select("SELECT seriennummer FROM tbl_lager WHERE type='"+(type_id == 1 ? "cb" : "t")+"' AND defekt='false';");
             if(sns.Count < 1)
             {
                 MessageBox.Show("Das Lager ist leer!");
@@ -766,12 +769,13 @@ namespace WFSnippet
         {
             if (lv_smcb.SelectedItems.Count < 1)
                 return;
-            string selected = lv_smcb.SelectedItems[0].Text;
-            string query = "DELETE FROM tbl_smcb WHERE smcb='" + sqlEscape(selected) + "';";
+            string selected = lv_smcb.SelectedItems[0].ImageKey;
+            string query = "DELETE FROM tbl_smcb WHERE id=" + selected + ";";
             DialogResult dr = MessageBox.Show(null,"Snd Sie sicher, die SMCB zu löschen?","Sind Sie sicher?",MessageBoxButtons.YesNo,MessageBoxIcon.Question);
             if (dr == DialogResult.No)
                 return;
             parent.DB.ExecuteNonQuery(query);
+            reloadSMCB();
         }
 
         private void ContextMenuStrip1_Opening(object sender, CancelEventArgs e)

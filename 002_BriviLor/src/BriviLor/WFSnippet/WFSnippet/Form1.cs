@@ -112,11 +112,15 @@ namespace WFSnippet
 
         void Sf_koco_SelectionChanged(object sender, Syncfusion.WinForms.DataGrid.Events.SelectionChangedEventArgs e)
         {
+            if (e.AddedItems.Count == 0)
+                return;
             prop_kunde.SelectedObject = new PKocobox(e.AddedItems[0] as Kocobox);
         }
 
         void Sf_docs_SelectionChanged(object sender, Syncfusion.WinForms.DataGrid.Events.SelectionChangedEventArgs e)
         {
+            if (e.AddedItems.Count == 0)
+                return;
             prop_kunde.SelectedObject = new PDokument(e.AddedItems[0] as Dokument);
         }
 

@@ -369,7 +369,7 @@ namespace WFSnippet
                         case "seriennummer":
                             box.Seriennummer = val;
                             break;
-                        case "addresse":
+                        case "adresse":
                             box.Addresse = val;
                             break;
                         case "benutzername1":
@@ -386,6 +386,12 @@ namespace WFSnippet
                             break;
                         case "ausgemustert":
                             box.Ausgemustert = val;
+                            break;
+                        case "wiederherstellungspasswort":
+                            box.Wiederherstellungspasswort = val;
+                            break;
+                        case "date_password":
+                            box.PasswortDatum = val;
                             break;
                         case "url":
                             box.URL = val;

@@ -97,8 +97,13 @@ namespace WFSnippet
                     cmdstr += ",";
             }
 
-            cmd.Parameters.AddWithValue("@w", where[where.Keys.Last()]);
-            cmdstr += " WHERE " + where.Keys.Last() + "=@w;";
+            foreach(var pair in where.Keys)
+            {
+                string param = "@w" + idx++;
+                cmd.Parameters.AddWithValue(param, where[pair]);
+                cmdstr += (pair == where.Keys.First() ? " WHERE " : " AND ") + pair + "=" + param;
+            }
+            cmdstr += ";";
 
             cmd.CommandText = cmdstr;
             cmd.ExecuteNonQuery();
