@@ -62,7 +62,7 @@ namespace WFSnippet.Tests
 
                 // a cleared selection adds no item
                 foreach (var nested in new[] { Get<SfDataGrid>(form, "sf_koco"), Get<SfDataGrid>(form, "sf_docs") })
-                    ((SelectionChangedEventHandler)typeof(SfDataGrid).GetField("SelectionChanged", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nested))(nested, new SelectionChangedEventArgs(new List<object>(), nested));
+                    ((SelectionChangedEventHandler)typeof(SfDataGrid).GetField("SelectionChanged", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nested))(nested, new SelectionChangedEventArgs(new List<object>()));
             }
         }
     }

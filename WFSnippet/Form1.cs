@@ -22,7 +22,7 @@ namespace WFSnippet
 
         void setupOverview()
         {
-            (sf_kunden.DetailsViewDefinitions as Collection<GridViewDefinition>).Clear();
+            sf_kunden.DetailsViewDefinitions.Clear();
             sf_kunden.DataSource = new Collection<string>();
             setupNewOverview();
             prop_kunde.Refresh();
@@ -53,7 +53,7 @@ namespace WFSnippet
             kocoboxDetailsView.RelationalColumn = "Kocobox";
             kocoboxDetailsView.DataGrid = sf_koco;
 
-            (sf_kunden.DetailsViewDefinitions as Collection<GridViewDefinition>).Add(kocoboxDetailsView);
+            sf_kunden.DetailsViewDefinitions.Add(kocoboxDetailsView);
 
             var termDetailsView = new GridViewDefinition();
 
@@ -66,7 +66,7 @@ namespace WFSnippet
             termDetailsView.RelationalColumn = "Terminals";
             termDetailsView.DataGrid = sf_terminal;
 
-            (sf_kunden.DetailsViewDefinitions as Collection<GridViewDefinition>).Add(termDetailsView);
+            sf_kunden.DetailsViewDefinitions.Add(termDetailsView);
 
             var docsCollection = new DocumentCollection(DB);
             sf_docs.DataSource = docsCollection.Dokumente;
@@ -78,7 +78,7 @@ namespace WFSnippet
             sf_docs.Columns[0].Visible = false;
             sf_docs.Columns[1].Visible = false;
 
-            (sf_kunden.DetailsViewDefinitions as Collection<GridViewDefinition>).Add(docsDetailsView);
+            sf_kunden.DetailsViewDefinitions.Add(docsDetailsView);
 
         }
 
@@ -89,13 +89,9 @@ namespace WFSnippet
                 prop_kunde.SelectedObject = null;
                 return;
             }
-            var active  = sf_kunden.SelectedDetailsViewGrid;
-            var curr = e.OriginalSender as Syncfusion.WinForms.DataGrid.SfDataGrid;
-            var sel = curr.GetSelectedCells();
             if (e.AddedItems[0].GetType() == typeof(Kunde) && sf_kunden.SelectedDetailsViewGrid == null)
             {
-                var items = e.AddedItems;
-                prop_kunde.SelectedObject = new PKunde(items[0] as Kunde);
+                prop_kunde.SelectedObject = new PKunde(e.AddedItems[0] as Kunde);
                 prop_kunde.Refresh();
                 
             } else if(e.AddedItems[0].GetType() == typeof(Terminal))

@@ -10,15 +10,12 @@ namespace Syncfusion.WinForms.DataGrid.Events
 
     public class SelectionChangedEventArgs : EventArgs
     {
-        public SelectionChangedEventArgs(IList<object> addedItems, object originalSender)
+        public SelectionChangedEventArgs(IList<object> addedItems)
         {
             AddedItems = addedItems;
-            OriginalSender = originalSender;
         }
 
         public IList<object> AddedItems { get; }
-
-        public object OriginalSender { get; }
     }
 
     public class CellClickEventArgs : EventArgs

@@ -129,11 +129,6 @@ namespace Syncfusion.WinForms.DataGrid
             }
         }
 
-        public DataGridViewSelectedCellCollection GetSelectedCells()
-        {
-            return view.SelectedCells;
-        }
-
         public void BeginInit()
         {
             ((ISupportInitialize)view).BeginInit();
@@ -207,7 +202,7 @@ namespace Syncfusion.WinForms.DataGrid
         {
             if (view.loading || view.SelectedRows.Count == 0)
                 return;
-            var args = new SelectionChangedEventArgs(new List<object> { view.SelectedRows[0].Tag }, this);
+            var args = new SelectionChangedEventArgs(new List<object> { view.SelectedRows[0].Tag });
             if (owner == null)
             {
                 ShowDetails(view.SelectedRows[0].Tag);
