@@ -139,7 +139,7 @@ namespace WFSnippet.Tests
                 Call(details, "lv_smcb_ItemActivate", list, EventArgs.Empty);
                 Assert.Equal("80276883110000099999", smcb.Text);
                 smcb.Text = "80276883110000077777";
-                Call(details, "tb_editsave_Click", null, EventArgs.Empty);
+                Call(details, "btn_editsave_Click", null, EventArgs.Empty);
 
                 Assert.Equal("80276883110000012345|80276883110000077777", string.Join("|", test.DB.select("SELECT smcb FROM tbl_smcb ORDER BY id;").Select(r => r["smcb"])));
                 Assert.Equal("80276883110000077777", list.Items[1].Text);

@@ -25,7 +25,7 @@ namespace WFSnippet
             this.label32 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
             this.btn_smcb_add = new System.Windows.Forms.Button();
-            this.tb_editsave = new System.Windows.Forms.Button();
+            this.btn_editsave = new System.Windows.Forms.Button();
             this.tb_smcb = new System.Windows.Forms.TextBox();
             this.label30 = new System.Windows.Forms.Label();
             this.lv_smcb = new System.Windows.Forms.ListView();
@@ -200,7 +200,7 @@ namespace WFSnippet
             this.tp_stammdaten.Controls.Add(this.label32);
             this.tp_stammdaten.Controls.Add(this.label31);
             this.tp_stammdaten.Controls.Add(this.btn_smcb_add);
-            this.tp_stammdaten.Controls.Add(this.tb_editsave);
+            this.tp_stammdaten.Controls.Add(this.btn_editsave);
             this.tp_stammdaten.Controls.Add(this.tb_smcb);
             this.tp_stammdaten.Controls.Add(this.label30);
             this.tp_stammdaten.Controls.Add(this.lv_smcb);
@@ -283,16 +283,16 @@ namespace WFSnippet
             this.btn_smcb_add.UseVisualStyleBackColor = true;
             this.btn_smcb_add.Click += new System.EventHandler(this.btn_smcb_add_Click);
             // 
-            // tb_editsave
+            // btn_editsave
             // 
-            this.tb_editsave.Enabled = false;
-            this.tb_editsave.Location = new System.Drawing.Point(219, 448);
-            this.tb_editsave.Name = "tb_editsave";
-            this.tb_editsave.Size = new System.Drawing.Size(125, 42);
-            this.tb_editsave.TabIndex = 31;
-            this.tb_editsave.Text = "Änderungen speichern";
-            this.tb_editsave.UseVisualStyleBackColor = true;
-            this.tb_editsave.Click += new System.EventHandler(this.tb_editsave_Click);
+            this.btn_editsave.Enabled = false;
+            this.btn_editsave.Location = new System.Drawing.Point(219, 448);
+            this.btn_editsave.Name = "btn_editsave";
+            this.btn_editsave.Size = new System.Drawing.Size(125, 42);
+            this.btn_editsave.TabIndex = 31;
+            this.btn_editsave.Text = "Änderungen speichern";
+            this.btn_editsave.UseVisualStyleBackColor = true;
+            this.btn_editsave.Click += new System.EventHandler(this.btn_editsave_Click);
             // 
             // tb_smcb
             // 
@@ -1595,7 +1595,7 @@ namespace WFSnippet
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.ListView lv_smcb;
         private System.Windows.Forms.Button btn_smcb_add;
-        private System.Windows.Forms.Button tb_editsave;
+        private System.Windows.Forms.Button btn_editsave;
         private System.Windows.Forms.TextBox tb_smcb;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.TextBox tb_routerpw;

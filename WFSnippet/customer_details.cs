@@ -78,8 +78,8 @@ namespace WFSnippet
             switch (t)
             {
                 case type.label:
-                    Label label1 = sender as Label;
-                    switch (label1.Text)
+                    Label label = sender as Label;
+                    switch (label.Text)
                     {
                         case "Stammdaten":
                             p = page.stammdaten;
@@ -555,14 +555,14 @@ namespace WFSnippet
 
         private void lv_smcb_ItemActivate(object sender, EventArgs e)
         {
-            tb_editsave.Enabled = true;
+            btn_editsave.Enabled = true;
             ListView lv = sender as ListView;
             string id = lv.SelectedItems[0].ImageKey;
             selectedSMCB = id;
             tb_smcb.Text = lv.SelectedItems[0].Text;
         }
 
-        private void tb_editsave_Click(object sender, EventArgs e)
+        private void btn_editsave_Click(object sender, EventArgs e)
         {
             if (selectedSMCB == "-1")
                 return;
@@ -571,7 +571,7 @@ namespace WFSnippet
             tb_smcb.Text = string.Empty;
             selectedSMCB = "-1";
             reloadSMCB();
-            tb_editsave.Enabled = false;
+            btn_editsave.Enabled = false;
         }
 
         private void tb_routerpw_TextChanged(object sender, EventArgs e)
