@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -57,10 +58,12 @@ namespace WFSnippet.Tests
         [Fact]
         public void Saving_the_master_data_updates_the_customer()
         {
-            using (var test = new TestDatabase(Praxis))
+            using (var test = new TestDatabase(Praxis, "UPDATE tbl_kunden SET router_pw='router-pw' WHERE id=1;"))
             using (var form = new Form1())
             using (var details = Open(form))
             {
+                // loading the router password is no change to it
+                Assert.False(Get<bool>(details, "changedpw"));
                 Get<TextBox>(details, "tb_ort").Text = "O'Hagen";
                 Call(details, "btn_main_save_Click", null, EventArgs.Empty);
 
@@ -85,6 +88,7 @@ namespace WFSnippet.Tests
                 Assert.Equal("1|False", test.Value("SELECT cid, ausgemustert FROM tbl_cocobox WHERE seriennummer='CB-200';"));
                 Assert.Equal(2, Get<DataGridView>(details, "dgv_cocobox").Rows.Count);
                 Assert.Equal("1|Labor", test.Value("SELECT cid, standort FROM tbl_leser WHERE seriennummer='KT-8';"));
+                Assert.Equal(2, Get<DataGridView>(details, "dgv_terminal").Rows.Count);
             }
         }
 
@@ -185,6 +189,29 @@ namespace WFSnippet.Tests
                 Assert.Equal("Neues Passwort|alt1", History("passwortToolStripMenuItem"));
                 Assert.Equal("Neues Passwort|alt2", History("passwortToolStripMenuItem1"));
                 Assert.Equal("Neues Passwort|alt3", History("wiederherstellungsPWToolStripMenuItem"));
+            }
+        }
+
+        [Fact]
+        public void Marking_a_cocobox_defective_retires_it_into_the_stock()
+        {
+            using (var test = new TestDatabase(Praxis))
+            using (var form = new Form1())
+            using (var details = Open(form))
+            {
+                Click(Get<Panel>(details, "panel_cocobox"));
+                var boxes = Get<DataGridView>(details, "dgv_cocobox");
+                boxes.Rows[0].Selected = true;
+                // the menu opens on a right-click in the grid (WM_CONTEXTMENU)
+                var rightClick = Message.Create(boxes.Handle, 0x7B, boxes.Handle, (IntPtr)(-1));
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(boxes, new object[] { rightClick });
+                // the item is clicked in the menu, away from the grid
+                Cursor.Position = new Point(details.Right + 50, details.Bottom + 50);
+                Call(details, "defektToolStripMenuItem_Click", null, EventArgs.Empty);
+
+                Assert.Equal("1", test.Value("SELECT ausgemustert FROM tbl_cocobox WHERE id=1;"));
+                Assert.Equal("Defekte Cocobox|CB-100|true|1", test.Value("SELECT name, seriennummer, defekt, cid FROM tbl_lager;"));
+                Assert.Single(test.DB.select("SELECT * FROM tbl_leser;"));
             }
         }
 

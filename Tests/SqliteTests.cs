@@ -24,6 +24,8 @@ namespace WFSnippet.Tests
                 Assert.Equal(new[] { "id", "cid", "smcb" }, names);
                 Assert.Equal("O'Brien", rows[0]["smcb"]);
                 Assert.Equal("6|geändert", rows[1]["cid"] + "|" + rows[1]["smcb"]);
+                // no statement is left open on the connection, or the table could not be dropped
+                test.DB.ExecuteNonQuery("DROP TABLE tbl_smcb;");
             }
         }
 

@@ -129,7 +129,7 @@ namespace WFSnippet
             cmd.CommandText = $"SELECT last_insert_rowid() FROM {table};";
 
 
-            SQLiteDataReader rdr = cmd.ExecuteReader();
+            using (SQLiteDataReader rdr = cmd.ExecuteReader())
             while (rdr.Read())
             {
                 return int.Parse(rdr.GetValue(0).ToString());

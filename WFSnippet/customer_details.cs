@@ -187,6 +187,7 @@ namespace WFSnippet
             tb_arztsoftware.Text = c["arztsoftware"];
             tb_gateway.Text = c["gateway"];
             tb_routerpw.Text = c["router_pw"];
+            changedpw = false;
 
 
             List<Dictionary<string, string>> cbs;
@@ -488,6 +489,7 @@ namespace WFSnippet
 
             parent.DB.insert("tbl_leser", args);
             btn_kt_abort_Click(null, null);
+            reloadTerminal();
         }
 
         private void reloadCocobox()
@@ -668,9 +670,11 @@ namespace WFSnippet
             {
                 case 1:
                     parent.DB.insert("tbl_cocobox", args);
+                    reloadCocobox();
                     break;
                 case 2:
                     parent.DB.insert("tbl_leser", args);
+                    reloadTerminal();
                     break;
                 default: break;
             }
@@ -730,7 +734,7 @@ namespace WFSnippet
         private void defektToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int id = 0;
-            string controlName = FindControlAtCursor(this).Name;
+            string controlName = contextMenuStrip1.SourceControl.Name;
             if (controlName == "dgv_cocobox")
             {
                 id = dgv_cocobox.SelectedRows[0].Index;
